@@ -1,18 +1,20 @@
 using System;
 using System.Linq;
 using System.Reflection;
-using DawnOfMan;
 using Xunit;
 
 namespace DawnOfMan.Tests
 {
     public class SharedTypesTests
     {
-        static long[] MemberValues(Type type)
+        static FieldInfo[] Members(Type type)
         {
-            return type.GetFields(BindingFlags.Public | BindingFlags.Static)
-                .Select(f => Convert.ToInt64(f.GetRawConstantValue()))
-                .ToArray();
+            return type.GetFields(BindingFlags.Public | BindingFlags.Static);
+        }
+
+        static long ValueOf(FieldInfo member)
+        {
+            return Convert.ToInt64(member.GetRawConstantValue());
         }
 
         [Theory]
@@ -22,9 +24,9 @@ namespace DawnOfMan.Tests
         [InlineData(typeof(EventFlags))]
         public void EachFlagIsItsOwnSingleBit(Type type)
         {
-            var bits = MemberValues(type).Where(v => v != 0).ToArray();
+            var bits = Members(type).Where(f => f.Name != "None").Select(ValueOf).ToArray();
 
-            Assert.All(bits, v => Assert.Equal(0, v & (v - 1)));
+            Assert.All(bits, v => Assert.True(v != 0 && (v & (v - 1)) == 0, $"{v} is not a single bit"));
             Assert.Equal(bits.Length, bits.Distinct().Count());
         }
 
@@ -33,10 +35,10 @@ namespace DawnOfMan.Tests
         [InlineData(typeof(GameAction))]
         public void CountIsLastAndEqualsTheMembersBeforeIt(Type type)
         {
-            var fields = type.GetFields(BindingFlags.Public | BindingFlags.Static);
+            var fields = Members(type);
 
             Assert.Equal("Count", fields.Last().Name);
-            Assert.Equal(fields.Length - 1, MemberValues(type).Last());
+            Assert.Equal(fields.Length - 1, ValueOf(fields.Last()));
         }
 
         [Fact]
